@@ -224,6 +224,10 @@ namespace DrateRo.NamoTamil
                 }
             }
         }
+        public bool IsPlaying
+        {
+            get { return _player != null && _player.IsPlaying; }
+        }
         /// <summary>
         /// Does nothing when already paused, so the timer is disposed only together with a real
         /// pause.
