@@ -57,10 +57,8 @@ namespace Android.Gms.Ads
 
     public class InterstitialAd : Java.Lang.Object
     {
-        /// <summary>
-        /// Host-side: how long a requested ad takes to load, in milliseconds.
-        /// </summary>
-        public const int LoadTime = 100;
+        // How long a requested ad takes to load, in milliseconds.
+        const int LoadTime = 100;
 
         Timer loading;
 

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Content.PM;
-using Android.Media;
 using Android.OS;
 using Android.Views;
 

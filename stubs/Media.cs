@@ -124,7 +124,6 @@ namespace Android.Media
 
     public enum AudioFocusRequest
     {
-        Failed = 0,
         Granted = 1,
     }
 
