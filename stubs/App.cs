@@ -97,7 +97,9 @@ namespace Android.Content
     public enum ActivityFlags
     {
         GrantReadUriPermission = 0x1,
+        ClearTop = 0x4000000,
         NewTask = 0x10000000,
+        SingleTop = 0x20000000,
     }
 
     public class ActivityNotFoundException : Android.Util.AndroidRuntimeException

@@ -44,13 +44,14 @@ namespace Android.App
         }
 
         /// <summary>
-        /// Starts the app afresh from the activity marked MainLauncher, as the launcher does.
+        /// Starts the app afresh from the activity marked MainLauncher, as the launcher does, once
+        /// the activities of any earlier start are finished.
         /// </summary>
         public static Activity Launch(Assembly app)
         {
             lock (Lock)
             {
-                Activities.Clear();
+                FinishAll();
                 Printed.Clear();
                 Audio = new AudioManager();
                 ReadResources(app);
@@ -141,7 +142,20 @@ namespace Android.App
         {
             lock (Lock)
             {
-                if (intent.Component != null)
+                if (intent.Flags.HasFlag(ActivityFlags.ClearTop | ActivityFlags.SingleTop)
+                    && Activities.Any(a => a.GetType() == intent.Component))
+                {
+                    // Brings back the last activity of that class, finishing every one above it.
+                    Top.OnPause();
+                    while (Top.GetType() != intent.Component)
+                    {
+                        Activity finished = Top;
+                        Activities.Remove(finished);
+                        finished.OnDestroy();
+                    }
+                    Top.OnResume();
+                }
+                else if (intent.Component != null)
                 {
                     var activity = (Activity)Activator.CreateInstance(intent.Component);
                     activity.Intent = intent;

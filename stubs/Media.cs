@@ -19,7 +19,13 @@ namespace Android.Media
         {
             Duration = duration;
             end = new Timer(_ => End());
+            Unreleased++;
         }
+
+        /// <summary>
+        /// Host-side: how many players the app has made and not released.
+        /// </summary>
+        public static int Unreleased { get; private set; }
 
         public event EventHandler Completion;
 
@@ -95,6 +101,19 @@ namespace Android.Media
                 {
                     clock.Reset();
                 }
+            }
+        }
+
+        /// <summary>
+        /// Stops the player for good; it never completes after this.
+        /// </summary>
+        public void Release()
+        {
+            lock (Host.Lock)
+            {
+                Pause();
+                end.Dispose();
+                Unreleased--;
             }
         }
 
