@@ -113,9 +113,14 @@ namespace DrateRo.NamoTamil
                 button_Prev.SetOnClickListener(new button_PrevOnClickListener(this));
 
                 // This first player is replaced at once by PlayNextPrev, which assigns a new
-                // MediaPlayer for NowPlaying.
+                // MediaPlayer for NowPlaying, and is then released.
                 _player = MediaPlayer.Create(this, Resource.Raw.saranagathy);
+                MediaPlayer firstPlayer = _player;
                 PlayNextPrev();           
+                if (_player != firstPlayer)
+                {
+                    firstPlayer.Release();
+                }
                     
                 textViewTime.Text = string.Empty;
 
@@ -328,14 +333,15 @@ namespace DrateRo.NamoTamil
             }
         }
         /// <summary>
-        /// Advances with wraparound: after itemCount comes 1. The old player is only paused before
-        /// being replaced.
+        /// Advances with wraparound: after itemCount comes 1. The old player is paused and released
+        /// before being replaced.
         /// </summary>
         public void Next()
         {
             if (_player != null)
             {
                 _player.Pause();
+                _player.Release();
                 if (timerCountDown != null)
                 {
                     timerCountDown.Dispose();
@@ -357,6 +363,7 @@ namespace DrateRo.NamoTamil
             if (_player != null)
             {
                 _player.Pause();
+                _player.Release();
                 if (timerCountDown != null)
                 {
                     timerCountDown.Dispose();
@@ -398,6 +405,7 @@ namespace DrateRo.NamoTamil
             else
             {
                 Intent HomeActivity = new Intent(this, typeof(MainActivity));
+                HomeActivity.AddFlags(ActivityFlags.ClearTop | ActivityFlags.SingleTop);
                 this.StartActivity(HomeActivity);
             }
         }
@@ -591,6 +599,19 @@ namespace DrateRo.NamoTamil
         }
         protected override void OnDestroy()
         {
+            if (timerPlayAds != null)
+            {
+                timerPlayAds.Dispose();
+            }
+            if (timerCountDown != null)
+            {
+                timerCountDown.Dispose();
+            }
+            if (_player != null)
+            {
+                _player.Release();
+                _player = null;
+            }
             if (objAdView1 != null)
             {
                 objAdView1.Destroy();

@@ -618,10 +618,12 @@ namespace DrateRo.NamoTamil
         }
 
         /// <summary>
-        /// The banner is destroyed before the activity, releasing it along with this screen.
+        /// The banner timer is disposed and the banner destroyed before the activity, releasing
+        /// them along with this screen.
         /// </summary>
         protected override void OnDestroy()
         {
+            timerCountDown.Dispose();
             if (objAdView1 != null)
             {
                 objAdView1.Destroy();

@@ -86,12 +86,16 @@ namespace DrateRo.NamoTamil.Tests
         public void BackOnHomeEndsTheApp()
         {
             OpenSong(1);
+            var songBanner = Find<AdView>(Resource.Id.adView);
             Back();
             var banner = Find<AdView>(Resource.Id.adView);
-            Assert.Equal(3, Host.Activities.Count);
             Back();
             Assert.Empty(Host.Activities);
             Assert.True(banner.Destroyed);
+            // Both screens were made at once; their banner timers would first tick 5 s later.
+            Thread.Sleep(6000);
+            Assert.Equal(1, banner.Loads);
+            Assert.Equal(1, songBanner.Loads);
         }
 
         [Fact]
@@ -133,7 +137,9 @@ namespace DrateRo.NamoTamil.Tests
             UntilAdShown(() => { }, () =>
             {
                 int song = Array.IndexOf(Songs, Heading);
+                int players = MediaPlayer.Unreleased;
                 Click(Resource.Id.button_Next);
+                Assert.Equal(players, MediaPlayer.Unreleased);
                 Assert.Equal(Songs[song % 9 + 1], Heading);
                 Assert.Equal("img" + (song % 9 + 1), Image);
             });
@@ -168,7 +174,9 @@ namespace DrateRo.NamoTamil.Tests
             {
                 Back();
                 Assert.IsType<MainActivity>(Host.Top);
+                Assert.Single(Host.Activities);
                 Assert.False(detail.IsPlaying);
+                Assert.Equal(0, MediaPlayer.Unreleased);
             });
         }
 

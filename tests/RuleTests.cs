@@ -79,7 +79,9 @@ namespace DrateRo.NamoTamil.Tests
             Click(Resource.Id.button_Next);
             Assert.Equal(Songs[1], Heading);
             Assert.Equal("img1", Image);
+            int players = MediaPlayer.Unreleased;
             Click(Resource.Id.button_Prev);
+            Assert.Equal(players, MediaPlayer.Unreleased);
             Assert.Equal(Songs[9], Heading);
             Assert.Equal("img9", Image);
         }
