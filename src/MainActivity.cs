@@ -30,7 +30,7 @@ namespace DrateRo.NamoTamil
 
         InterstitialAd mInterstitialAd; //<-- interstitial ad
 
-        Timer timerCountDown;
+        Timer timerPlayAds;
 
         /// <summary>
         /// Song number 1 to 9 chosen last; 0 until a song is tapped.
@@ -65,10 +65,10 @@ namespace DrateRo.NamoTamil
 
             // First banner reload comes 5 seconds after start, then one every 10 seconds. The
             // callback runs on a thread-pool thread, not the UI thread.
-            timerCountDown = new Timer((x) => { timerCountDownTick(); }, null, TimeSpan.FromSeconds(5), TimeSpan.FromSeconds(10));
+            timerPlayAds = new Timer((x) => { timerPlayAdsTick(); }, null, TimeSpan.FromSeconds(5), TimeSpan.FromSeconds(10));
         }
 
-        private void timerCountDownTick()
+        private void timerPlayAdsTick()
         {
             // The AdView is a view, so it is only touched on the UI thread.
             RunOnUiThread(() =>
@@ -623,7 +623,7 @@ namespace DrateRo.NamoTamil
         /// </summary>
         protected override void OnDestroy()
         {
-            timerCountDown.Dispose();
+            timerPlayAds.Dispose();
             if (objAdView1 != null)
             {
                 objAdView1.Destroy();
