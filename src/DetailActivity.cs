@@ -30,7 +30,7 @@ namespace DrateRo.NamoTamil
         Button button_Next, button_Prev;
         private MediaPlayer _player;
         ImageView imageViewDetail;
-        int intRemHour; int intRemMin; int intRemSec; int intRemMil;
+        int intElapsedHour; int intElapsedMin; int intElapsedSec; int intElapsedMil;
         int intTotalHour; int intTotalMin; int intTotalSec; int intTotalMil;
         int NowPlaying = 0;
         AdView objAdView1;
@@ -556,12 +556,12 @@ namespace DrateRo.NamoTamil
         /// </summary>
         void UpdateProgress()
         {
-            intRemHour = _player.CurrentPosition / 1000 / 60 / 60;
-            intRemMin = (_player.CurrentPosition / 1000 / 60) % 60;
-            intRemSec = (_player.CurrentPosition / 1000) % 60;
+            intElapsedHour = _player.CurrentPosition / 1000 / 60 / 60;
+            intElapsedMin = (_player.CurrentPosition / 1000 / 60) % 60;
+            intElapsedSec = (_player.CurrentPosition / 1000) % 60;
 
             textViewTime.Text = intTotalHour.ToString() + " : " + intTotalMin.ToString() + " : " + intTotalSec.ToString();
-            textViewTime.Text = textViewTime.Text + " - " + intRemHour.ToString() + " : " + intRemMin.ToString() + " : " + intRemSec.ToString();
+            textViewTime.Text = textViewTime.Text + " - " + intElapsedHour.ToString() + " : " + intElapsedMin.ToString() + " : " + intElapsedSec.ToString();
         }
         private void LoadAds()
         {
