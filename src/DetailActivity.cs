@@ -102,7 +102,7 @@ namespace DrateRo.NamoTamil
                 // it falls to the outer flow.
                 NowPlaying = Convert.ToInt32(Intent.GetStringExtra("NowPlaying") ?? "1");
             }
-            catch (InvalidCastException ce)
+            catch (InvalidCastException)
             {
                 NowPlaying = 1;
             }
@@ -140,7 +140,7 @@ namespace DrateRo.NamoTamil
                         // itemCount items, e.g. with 9 items, starting at 4 plays 4..9 and then
                         // 1..3.
                         PlayAllDone = 1;
-                        button_Next.Enabled = false; ;
+                        button_Next.Enabled = false;
                         button_Prev.Enabled = false;
                     }
                     else
@@ -470,7 +470,7 @@ namespace DrateRo.NamoTamil
                     PlayAll();
                 };
             }
-            catch (Exception ce)
+            catch (Exception)
             {
                 OnBackPressed();
             }
@@ -545,7 +545,7 @@ namespace DrateRo.NamoTamil
 
                 imageViewDetail = FindViewById<ImageView>(Resource.Id.imageViewDetail);
             }
-            catch (Exception ce)
+            catch (Exception)
             {
 
             }
