@@ -85,7 +85,7 @@ namespace Example
         static T Find<T>(string id) where T : View
         {
             int resId = Host.ResourceId("id", id);
-            T view = resId == 0 ? null : Host.Top.FindViewById<T>(resId) as T;
+            T view = resId == 0 ? null : Host.Top.FindViewById<T>(resId);
             if (view == null)
                 throw new ArgumentException("no " + typeof(T).Name + " " + id + " on this screen");
             return view;
